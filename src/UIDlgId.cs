@@ -1,0 +1,56 @@
+/// <summary>
+/// Numbers follow declaration order, so add new dialogs at the end; inserting one renumbers every
+/// later member.
+/// </summary>
+public enum UIDlgId
+{
+    /// <summary>
+    /// Zero, so an unset value means no dialog.
+    /// </summary>
+    None,
+    Message,
+    Select,
+    Info,
+    Guide,
+    UpdateTip,
+    Achieve,
+    Activeness,
+    UIDemoEquips,
+    CommonSkill,
+    RoleSkill,
+    GiftCode,
+    NewSetting,
+    QuickMenu,
+    AwardInfo,
+    Gift,
+    Pause,
+    Web,
+    DailyLogin,
+    Iap,
+    LevUp,
+    NewPause,
+    NewRevive,
+    Select1,
+    Select2,
+    StageTaskInfo,
+    SkillInfo,
+    GiftNew,
+    TextureInfo,
+    GiftNew_Small,
+    AwardInfoListDlg,
+    AboutDlg,
+    UnlockDlg,
+    Ladder,
+    RankChange,
+    ChangeAvatarName,
+    RankRewardDlg,
+    Notice,
+    LotteryDlg,
+    BuyDlg,
+    GiftDlg_Big_Append,
+    GiftDlg_Small_Append,
+    VerifyBuy,
+    GIftDlg_Free,
+    ComplaintDlg,
+    TipPanel,
+}
